@@ -2453,9 +2453,10 @@ namespace TFT_S7._5
             // and JLL_Equipment becomes 2. From 3 to 4 the second step is re-armed and it becomes
             // 1. Below 3 the first step is re-armed and it becomes 0. At 9 or more, nothing
             // changes.
-            if (JLL >= 7 && JLL < 9)
+            if (JLL >= 7)
             {
-                QYGM = false;
+                if (JLL < 9)
+                    QYGM = false;
             }
             else if (JLL >= 5)
             {
