@@ -45,25 +45,97 @@ namespace TFT_S7._5
         }
         /// <summary>
         /// Applies the item chosen in this window to the slot TFTSimulator.E[Equipment_Num]. First
-        /// it reverses the counter effect of the item the slot held before, then it applies the
-        /// effect of the new choice, and only then writes the icon and tag. A refused choice
-        /// returns early, so the slot's image and tag stay as they were and the window stays open.
+        /// it applies the effect of the new choice, then it reverses the counter effect of the item
+        /// the slot held before, and only then writes the icon and tag. A refused choice returns
+        /// early, before any counter changes, so the slot and its effect stay as they were and the
+        /// window stays open.
         /// </summary>
         private void OK_Click(object sender, EventArgs e)
         {
+            // Equipment_Serial is the last item clicked in this window. It is 0 until a button is
+            // pressed, because a static field starts at zero. It is also 0 after choosing no item,
+            // and that case matches no branch, so the slot is simply cleared.
+            switch (TFTSimulator.Equipment_Serial)
+            {
+                // Serials 18, 26, 33, 39, 44, 48, 51, 53, 54 and 73 to 83 each own a counter that
+                // counts how many slots hold that item. The undo table below must list the same
+                // serials.
+                case 18: TFTSimulator.Max_Num++; break;
+                case 26: TFTSimulator.JLL++; break;
+                case 33: TFTSimulator.SLZZ++; break;
+                case 39: TFTSimulator.XJSS++; break;
+                case 44: TFTSimulator.BBL++; break;
+                case 48: TFTSimulator.FS++; break;
+                case 51: TFTSimulator.ZQB++; break;
+                case 53: TFTSimulator.HJL++; break;
+                case 54: TFTSimulator.HW++; break;
+                case 73: TFTSimulator.ALL++; break;
+                case 74: TFTSimulator.YL++; break;
+                case 75: TFTSimulator.FBL++; break;
+                case 76: TFTSimulator.TLYS++; break;
+                case 77: TFTSimulator.MXJ++; break;
+                case 78: TFTSimulator.MSS++; break;
+                case 79: TFTSimulator.MDS++; break;
+                case 80: TFTSimulator.GDJ++; break;
+                case 81: TFTSimulator.KRZS++; break;
+                case 82: TFTSimulator.QXPS++; break;
+                case 83: TFTSimulator.CK++; break;
+                // Each of serials 55 to 61 draws one unit from the shared JLL_Equipment pool. When
+                // the pool is empty the choice is refused.
+                case 55:
+                case 56:
+                case 57:
+                case 58:
+                case 59:
+                case 60:
+                case 61:
+                    // The check counts the unit that the undo step below gives back. A slot that
+                    // already held one of serials 55 to 61 can therefore swap it for another even
+                    // when the pool is empty before this click. Example: pool 0, slot holds 57,
+                    // choose 60. This step makes the pool -1, and the undo step brings it back to
+                    // 0.
+                    if (TFTSimulator.JLL_Equipment == 0 && !(TFTSimulator.E[TFTSimulator.Equipment_Num].Tag is int Old && Old >= 55 && Old <= 61))
+                    {
+                        // The JLL form is only a notice window. It is shown modelessly, so this
+                        // handler goes on to return at once and does not wait for it to close.
+                        JLL JLL = new JLL();
+                        JLL.Show();
+                        return;
+                    }
+                    else
+                    {
+                        // Spends one unit of the pool. The pool is decremented only after the zero
+                        // check, so it ends below zero only until the undo step below.
+                        TFTSimulator.JLL_Equipment--;
+                    }
+                    break;
+                // Serial 62 is refused unless JLL is at least 9. If this slot holds serial 26,
+                // that item does not count toward the 9, because it is about to be replaced.
+                // Example: JLL is 9 and this slot holds 26. Without it JLL is 8, so the choice is
+                // refused.
+                case 62:
+                    // Serial 62 does not change any counter itself. It only checks JLL.
+                    if (TFTSimulator.JLL - (TFTSimulator.E[TFTSimulator.Equipment_Num].Tag is 26 ? 1 : 0) < 9)
+                    {
+                        JLL JLL = new JLL();
+                        JLL.Show();
+                        return;
+                    }
+                    break;
+            }
             // The slot's Tag holds the serial of its current item as a boxed int. An empty or
             // never-filled slot has a non-int Tag, so nothing is reversed for it. Serial 0 (no
-            // item) matches no case below, so it has no effect either.
+            // item) matches no case, so it has no effect either.
             if (TFTSimulator.E[TFTSimulator.Equipment_Num].Tag is int Num)
             {
-                // This undo table must mirror the apply table below case for case. A serial added
+                // This undo table must mirror the apply table above case for case. A serial added
                 // to one and not the other would make its counter drift each time a slot is
                 // refilled.
                 switch (Num)
                 {
                     // Every case here is the exact inverse of the matching case at the apply step.
-                    // Replacing serial 26 with serial 26 leaves JLL unchanged, for example: minus
-                    // one here, plus one there.
+                    // Replacing serial 26 with serial 26 leaves JLL unchanged, for example: plus
+                    // one there, minus one here.
                     case 18: TFTSimulator.Max_Num--; break;
                     case 26: TFTSimulator.JLL--; break;
                     case 33: TFTSimulator.SLZZ--; break;
@@ -97,77 +169,6 @@ namespace TFT_S7._5
                         TFTSimulator.JLL_Equipment++;
                         break;
                 }
-            }
-            // Equipment_Serial is the last item clicked in this window. It is 0 until a button is
-            // pressed, because a static field starts at zero. It is also 0 after choosing no item,
-            // and that case matches no branch, so the slot is simply cleared.
-            switch (TFTSimulator.Equipment_Serial)
-            {
-                // Serials 18, 26, 33, 39, 44, 48, 51, 53, 54 and 73 to 83 each own a counter that
-                // counts how many slots hold that item. The undo table above must list the same
-                // serials.
-                case 18: TFTSimulator.Max_Num++; break;
-                case 26: TFTSimulator.JLL++; break;
-                case 33: TFTSimulator.SLZZ++; break;
-                case 39: TFTSimulator.XJSS++; break;
-                case 44: TFTSimulator.BBL++; break;
-                case 48: TFTSimulator.FS++; break;
-                case 51: TFTSimulator.ZQB++; break;
-                case 53: TFTSimulator.HJL++; break;
-                case 54: TFTSimulator.HW++; break;
-                case 73: TFTSimulator.ALL++; break;
-                case 74: TFTSimulator.YL++; break;
-                case 75: TFTSimulator.FBL++; break;
-                case 76: TFTSimulator.TLYS++; break;
-                case 77: TFTSimulator.MXJ++; break;
-                case 78: TFTSimulator.MSS++; break;
-                case 79: TFTSimulator.MDS++; break;
-                case 80: TFTSimulator.GDJ++; break;
-                case 81: TFTSimulator.KRZS++; break;
-                case 82: TFTSimulator.QXPS++; break;
-                case 83: TFTSimulator.CK++; break;
-                // Each of serials 55 to 61 draws one unit from the shared JLL_Equipment pool. When
-                // the pool is empty the choice is refused.
-                case 55:
-                case 56:
-                case 57:
-                case 58:
-                case 59:
-                case 60:
-                case 61:
-                    // The check runs after the old item's unit was returned above. A slot that
-                    // already held one of serials 55 to 61 can therefore swap it for another even
-                    // when the pool was empty before this click. Example: pool 0, slot holds 57,
-                    // choose 60. The undo step makes the pool 1, and this step brings it back to
-                    // 0.
-                    if (TFTSimulator.JLL_Equipment == 0)
-                    {
-                        // The JLL form is only a notice window. It is shown modelessly, so this
-                        // handler goes on to return at once and does not wait for it to close.
-                        JLL JLL = new JLL();
-                        JLL.Show();
-                        return;
-                    }
-                    else
-                    {
-                        // Spends one unit of the pool. The pool is decremented only after the zero
-                        // check, so it never goes below zero here.
-                        TFTSimulator.JLL_Equipment--;
-                    }
-                    break;
-                // Serial 62 is refused unless JLL is at least 9. JLL is read after the undo step,
-                // so if this slot held serial 26, that item no longer counts toward the 9.
-                // Example: JLL is 9 and this slot holds 26. After the undo JLL is 8, so the choice
-                // is refused.
-                case 62:
-                    // Serial 62 does not change any counter itself. It only checks JLL.
-                    if (TFTSimulator.JLL < 9)
-                    {
-                        JLL JLL = new JLL();
-                        JLL.Show();
-                        return;
-                    }
-                    break;
             }
             TFTSimulator.E[TFTSimulator.Equipment_Num].Image = I[TFTSimulator.Equipment_Serial];
             // Storing the serial as a boxed int is what lets the next OK click on this slot find

@@ -12,12 +12,14 @@ namespace TFT_S7._5.Tests
             AddUnit("内瑟斯");
             AddUnit("贾克斯");
             Button slot = Find<Button>("E1");
+            Equip(1, "法师纹章1");
             Equipment picker = Equip(1, "德莱文之斧");
             Assert.Single(Application.OpenForms.OfType<JLL>());
             Assert.True(IsOpen(picker));
             Assert.Equal("德莱文之斧", Find<Label>("EquipmentName", picker).Text);
-            Assert.Null(slot.Tag);
-            Assert.Null(slot.Image);
+            // 被拒绝时槽中原有装备及其效果不变
+            Assert.Equal(48, slot.Tag);
+            Assert.Equal(1, TFTSimulator.FS);
 
             AddUnit("沃利贝尔");
             Assert.Equal(1, TFTSimulator.JLL_Equipment);
@@ -51,6 +53,11 @@ namespace TFT_S7._5.Tests
             Equip(2, "金鳞龙纹章1");
             Equip(4, "群英冠冕");
             Assert.Equal(62, Find<Button>("E4").Tag);
+
+            // 替换金鳞龙纹章后不足 9 个金鳞龙：拒绝，纹章仍计入
+            Equip(1, "群英冠冕");
+            Assert.Equal(26, Find<Button>("E1").Tag);
+            Assert.Equal(9, TFTSimulator.JLL);
 
             // 9 金鳞龙时移除其他奕子不改变金鳞龙装备数量
             Click("D6");
