@@ -1086,8 +1086,8 @@ namespace TFT_S7._5
         /// </summary>
         public void AddLabel()
         {
-            // Slots are filled in index order, taking the first one with empty text. If all ten
-            // are taken, the unit has no slot or portrait, but AddChess has already counted it.
+            // Slots are filled in index order, taking the first one with empty text. Add_Click
+            // refuses a unit when all ten are taken.
             for (int i = 0; i < L.Length; i++)
             {
                 if (L[i].Text == "")
@@ -2992,10 +2992,11 @@ namespace TFT_S7._5
         /// <param name="e"></param>
         private void Add_Click(object sender, EventArgs e)
         {
-            // A unit is refused only when the current count already meets the cap. The check runs
+            // A unit is refused when the current count already meets the cap, or when all ten slots
+            // are taken (Without("") is true only when no slot is empty). The check runs
             // before the unit's own cost is known, so a two-population unit added at cap minus one
             // ends one over: with Max_Num 9 and Population_Num 8, it gives 10.
-            if (Population_Num >= Max_Num)
+            if (Population_Num >= Max_Num || Without(""))
             {
                 return;
             }

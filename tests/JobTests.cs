@@ -37,6 +37,12 @@ namespace TFT_S7._5.Tests
             AddUnit("塔莉娅", 6);
             Assert.Equal(9, TFTSimulator.Population_Num);
             Assert.Equal("", Find<Label>("label8").Text);
+
+            // 上限高于十个位置时，位置占满后不再计入奕子
+            for (int i = 0; i < 4; i++)
+                Click("PopulationAdd");
+            AddUnit("塔莉娅", 4);
+            Assert.Equal(12, TFTSimulator.Population_Num);
         }
 
         [Fact]
