@@ -2450,9 +2450,10 @@ namespace TFT_S7._5
             }
             // This is an else-if chain, so exactly one branch runs, based on the 金鳞龙 count after
             // removal. From 7 to 8 only QYGM is cleared. From 5 to 6 the third step is re-armed
-            // and JLL_Equipment becomes 2. From 3 to 4 the second step is re-armed and it becomes
-            // 1. Below 3 the first step is re-armed and it becomes 0. At 9 or more, nothing
-            // changes.
+            // and JLL_Equipment becomes 2. From 3 to 4 the second and third steps are re-armed and
+            // it becomes 1. Below 3 all three steps are re-armed and it becomes 0, because one
+            // removal (艾达丝 counts 3) can drop the count past more than one step. At 9 or more,
+            // nothing changes.
             if (JLL >= 7)
             {
                 if (JLL < 9)
@@ -2468,11 +2469,14 @@ namespace TFT_S7._5
             else if (JLL >= 3)
             {
                 JLL_Flag2 = false;
+                JLL_Flag3 = false;
                 JLL_Equipment = 1;
             }
             else
             {
                 JLL_Flag1 = false;
+                JLL_Flag2 = false;
+                JLL_Flag3 = false;
                 JLL_Equipment = 0;
             }
             // Each cap step is given back once. At LS 4 with step 2 held, the cap drops by one.

@@ -38,6 +38,12 @@ namespace TFT_S7._5.Tests
 
             Equip(1, "NullEquipment");
             Assert.Equal(4, TFTSimulator.JLL_Equipment);
+
+            // 移除艾达丝（3 个金鳞龙）从 7 降到 4，再加回时重新得到全部 4 件
+            Click("D4");
+            Assert.Equal(1, TFTSimulator.JLL_Equipment);
+            AddUnit("艾达丝");
+            Assert.Equal(4, TFTSimulator.JLL_Equipment);
         }
 
         [Fact]
