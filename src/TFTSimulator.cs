@@ -2604,8 +2604,7 @@ namespace TFT_S7._5
             // The outer switch uses ChooseWay's index and the inner one uses FurtherChoose's
             // index. Each inner list's order must match the items added in
             // ChooseWay_SelectedIndexChanged.
-            int i = ChooseWay.SelectedIndex;
-            switch (i)
+            switch (ChooseWay.SelectedIndex)
             {
                 case 0://费用
                     switch (FurtherChoose.SelectedIndex)
